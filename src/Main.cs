@@ -128,6 +128,7 @@ namespace ToolBox {
 
 		private void Main_Load(object sender, EventArgs e) {
 			forSearch = false;
+			niMain.ShowBalloonTip(3000);
 		}
 
 		private void Main_VisibleChanged(object sender, EventArgs e) {
@@ -143,9 +144,9 @@ namespace ToolBox {
 				myGoogleBrowser.Navigate("http://www.google.com/search?q=" + escapedTerm);
 				liveBrowser.Navigate("http://search.msn.com/results.aspx?q=" + escapedTerm);
 				wikiBrowser.Navigate("http://en.wikipedia.org/wiki/Special:Search?search=" + escapedTerm + "&fulltext=Search");
-				// The form is created minimized, so it must be set to Normal for the result tabs
-				// to be seen.
-				this.WindowState = FormWindowState.Normal;
+				// The form is created minimized and its close box only hides it, so Restore sets
+				// it to Normal and shows it for the result tabs to be seen.
+				Restore();
 			}
 		}
 
