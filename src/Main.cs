@@ -102,17 +102,17 @@ namespace ToolBox {
             SearchBox.Show();
 		}
 
-		private void googleToolStripMenuItem_Click(object sender, EventArgs e) {
-			googleToolStripMenuItem.TextBox.SelectAll();
+		private void cmiGoogleMapsSearch_Click(object sender, EventArgs e) {
+			cmiGoogleMapsSearch.TextBox.SelectAll();
 		}
 
-		private void googleToolStripMenuItem_KeyUp(object sender, KeyEventArgs e) {
+		private void cmiGoogleMapsSearch_KeyUp(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Return) {
 				SearchForm SearchBox = new SearchForm();
 				SearchBox.SearchType = 3;
-				SearchBox.SearchTerm = googleToolStripMenuItem.TextBox.Text;
+				SearchBox.SearchTerm = cmiGoogleMapsSearch.TextBox.Text;
 				SearchBox.Show();
-				googleToolStripMenuItem.TextBox.Text = "Google Maps";
+				cmiGoogleMapsSearch.TextBox.Text = "Google Maps";
 			}
 		}
 

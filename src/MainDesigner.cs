@@ -33,7 +33,7 @@ namespace ToolBox {
             this.cmiMultiSearch = new System.Windows.Forms.ToolStripTextBox();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
             this.cmiGoogleMaps = new System.Windows.Forms.ToolStripMenuItem();
-            this.googleToolStripMenuItem = new System.Windows.Forms.ToolStripTextBox();
+            this.cmiGoogleMapsSearch = new System.Windows.Forms.ToolStripTextBox();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.cmiShowBrowser = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
@@ -119,22 +119,22 @@ namespace ToolBox {
             // cmiGoogleMaps
             // 
             this.cmiGoogleMaps.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.googleToolStripMenuItem});
+            this.cmiGoogleMapsSearch});
             this.cmiGoogleMaps.Name = "cmiGoogleMaps";
             this.cmiGoogleMaps.Size = new System.Drawing.Size(190, 22);
             this.cmiGoogleMaps.Text = "Maps";
             // 
-            // googleToolStripMenuItem
+            // cmiGoogleMapsSearch
             // 
-            this.googleToolStripMenuItem.AcceptsReturn = true;
-            this.googleToolStripMenuItem.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.googleToolStripMenuItem.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.RecentlyUsedList;
-            this.googleToolStripMenuItem.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-            this.googleToolStripMenuItem.Name = "googleToolStripMenuItem";
-            this.googleToolStripMenuItem.Size = new System.Drawing.Size(152, 21);
-            this.googleToolStripMenuItem.Text = "Google Maps";
-            this.googleToolStripMenuItem.KeyUp += new System.Windows.Forms.KeyEventHandler(this.googleToolStripMenuItem_KeyUp);
-            this.googleToolStripMenuItem.Click += new System.EventHandler(this.googleToolStripMenuItem_Click);
+            this.cmiGoogleMapsSearch.AcceptsReturn = true;
+            this.cmiGoogleMapsSearch.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cmiGoogleMapsSearch.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.RecentlyUsedList;
+            this.cmiGoogleMapsSearch.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+            this.cmiGoogleMapsSearch.Name = "cmiGoogleMapsSearch";
+            this.cmiGoogleMapsSearch.Size = new System.Drawing.Size(152, 21);
+            this.cmiGoogleMapsSearch.Text = "Google Maps";
+            this.cmiGoogleMapsSearch.KeyUp += new System.Windows.Forms.KeyEventHandler(this.cmiGoogleMapsSearch_KeyUp);
+            this.cmiGoogleMapsSearch.Click += new System.EventHandler(this.cmiGoogleMapsSearch_Click);
             // 
             // toolStripSeparator5
             // 
@@ -363,10 +363,9 @@ namespace ToolBox {
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
 		private System.Windows.Forms.ToolStripMenuItem cmiGoogleMaps;
 		/// <summary>
-		/// Despite its name, this is a text box inside the Maps submenu. Its KeyUp opens SearchType
-		/// 3.
+		/// The text box inside the Maps submenu. Its KeyUp opens SearchType 3.
 		/// </summary>
-		private System.Windows.Forms.ToolStripTextBox googleToolStripMenuItem;
+		private System.Windows.Forms.ToolStripTextBox cmiGoogleMapsSearch;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
         private System.Windows.Forms.ToolStripTextBox cmiWPSearch;

@@ -40,7 +40,7 @@ namespace ToolBox.Tests {
 		[Theory]
 		[InlineData("cmiMultiSearch")]
 		[InlineData("cmiMail")]
-		[InlineData("googleToolStripMenuItem")]
+		[InlineData("cmiGoogleMapsSearch")]
 		[InlineData("cmiWPSearch")]
 		[InlineData("cmiLiveSearch")]
 		[InlineData("cmiDefaultGoogleSearch")]

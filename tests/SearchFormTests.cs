@@ -9,7 +9,7 @@ namespace ToolBox.Tests {
 		[Theory]
 		[InlineData("cmiDefaultGoogleSearch", 1, "http://www.google.com/search?q=a%20b%26c", "Google")]
 		[InlineData("cmiLiveSearch", 2, "http://search.msn.com/results.aspx?q=a%20b%26c", "Live Search")]
-		[InlineData("googleToolStripMenuItem", 3, "http://maps.google.com/maps?q=a%20b%26c", "Google Maps")]
+		[InlineData("cmiGoogleMapsSearch", 3, "http://maps.google.com/maps?q=a%20b%26c", "Google Maps")]
 		[InlineData("cmiWPSearch", 4, "http://en.wikipedia.org/wiki/Special:Search?search=a%20b%26c&fulltext=Search", "Wikipedia")]
 		[InlineData("cmiMail", 5, "http://mail.google.com/mail/#search/a%20b%26c", "GMail")]
 		public void ReturnInASearchBoxOpensItsSearch(string name, int searchType, string url, string caption) {
