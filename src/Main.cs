@@ -22,7 +22,7 @@ namespace ToolBox {
 		/// the program ends.
 		/// </summary>
 		public void ShutDown() {
-			if (niMain.Visible == true) {
+			if (niMain.Visible) {
 				niMain.Visible = false;
 			}
 			Application.Exit();
@@ -88,8 +88,7 @@ namespace ToolBox {
 		}
 
 		private void cmiAbout_Click(object sender, EventArgs e) {
-			AboutBox AB = new AboutBox();
-			AB.Show();
+			new AboutBox().Show();
 		}
 
 		private void cmiLiveSearch_Click(object sender, EventArgs e) {
